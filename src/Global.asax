@@ -1,0 +1,1 @@
+<%@ Application Inherits="MultiSelectInGrid.MvcApplication" Language="C#" %>
